@@ -1,0 +1,15 @@
+namespace DropdownGrid.Models
+{
+    public enum Country
+    {
+        Australia,
+        
+        Bangladesh,
+
+        England,
+
+        France,
+
+        Usa
+    }
+}
