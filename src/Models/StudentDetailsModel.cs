@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using DropdownGrid.Models;
 using System.ComponentModel.DataAnnotations;
 
 namespace DropdownGrid.Models
